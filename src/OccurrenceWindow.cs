@@ -54,7 +54,7 @@ namespace Diplomová_práce
                 : mainw.cetnostVlastni.ToList();
 
             GraphPane pane = zedGraphControlCetnost.GraphPane;
-            pane.Title.Text = (mainw.cfg_cetnostRBtn == 0) ? "Nejčetnější slova v textu" : "Četnost vlastních výrazů v textu";
+            pane.Title.Text = (mainw.cfg_cetnostRBtn == 0) ? "Nejčetnější slova v textu" : "Výskyt vlastních výrazů v textu";
             pane.XAxis.Title.Text = "Slovo";
             pane.YAxis.Title.Text = "Počet výskytů";
             pane.XAxis.Type = AxisType.Text;
