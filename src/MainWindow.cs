@@ -1256,8 +1256,9 @@ namespace Diplomová_práce
             // "foo(.|\n)*?bar", so "bar ... foo" does not match.
             vyrazUzivatele = Regex.Replace(vyrazUzivatele, @" *&( )*", @"(.|\n)*?");
             // The _ wildcard becomes any run of word characters, possibly empty. "_" never spans a
-            // space, which fits the help label's "0 .. n characters without spaces".
-            vyrazUzivatele = Regex.Replace(vyrazUzivatele, @" *_( )*", @"(\w)*");
+            // space, which fits the help label's "0 .. n characters without spaces". Spaces beside
+            // it stay, so "žluť_ kůň" still finds the phrase "žluťoučký kůň".
+            vyrazUzivatele = Regex.Replace(vyrazUzivatele, @"_", @"(\w)*");
 
             // výrazy uzavřené v závorkách budou odsazeny, nepotřeba více mezer za sebou
             vyrazUzivatele = Regex.Replace(vyrazUzivatele, @"( )*\(( )*", @"(");
