@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Diplomová_práce;
 using Xunit;
@@ -18,5 +19,40 @@ public class MainWindowTests
         Assert.Equal("Nadpis\r\nŽluťoučký kůň & web\r\n\r\nDruhý\r\nřádek\r\n\r\nBezslova",
             Window.Field<RichTextBox>(window, "richTextBoxVystup").Text);
         Assert.True(Window.Field<Button>(window, "buttonZiskat").Enabled);
+    }
+
+    static string Filter(MainWindow window, string expression)
+    {
+        Window.Field<TextBox>(window, "textBoxVyraz").Text = expression;
+        Window.Call(window, "buttonFiltrovat_Click", null, null);
+        return Window.Field<RichTextBox>(window, "richTextBoxVystup").Text;
+    }
+
+    [Fact]
+    public void FilterKeepsTheCheckedElementsThatMatchAndZrusitBringsBackTheText()
+    {
+        var window = new MainWindow();
+        Window.Process(window, true, Window.WritePage(Page));
+        string full = Window.Field<RichTextBox>(window, "richTextBoxVystup").Text;
+
+        Assert.Equal("Druhý\r\nřádek\r\n\r\nBezslova", Filter(window, "druhý | bez"));
+        Assert.Equal("Žluťoučký kůň & web", Filter(window, "(nadpis | kůň) & web"));
+        Assert.Equal("Žluťoučký kůň & web", Filter(window, "žluť_ kůň"));
+        Window.Call(window, "buttonZrusitFiltr_Click", null, null);
+        Assert.Equal(full, Window.Field<RichTextBox>(window, "richTextBoxVystup").Text);
+    }
+
+    [Fact]
+    public void SaveWritesTheOutputToTheFileChosenBefore()
+    {
+        var window = new MainWindow();
+        Window.Process(window, true, Window.WritePage("<html><body><p>Plain text</p></body></html>"));
+        string path = Path.GetTempFileName();
+        Window.Set(window, "saved", 1);
+        Window.Set(window, "filename", path);
+
+        Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null);
+
+        Assert.Equal("Plain text", File.ReadAllText(path));
     }
 }

@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Diplomová_práce;
@@ -20,6 +22,11 @@ static class Window
         return (T)form.GetType().GetField(name, Private).GetValue(form);
     }
 
+    public static void Set(object form, string name, object value)
+    {
+        form.GetType().GetField(name, Private).SetValue(form, value);
+    }
+
     public static object Call(object form, string method, params object[] args)
     {
         return form.GetType().GetMethod(method, Private).Invoke(form, args);
@@ -33,6 +40,26 @@ static class Window
         Field<RadioButton>(window, fromFile ? "radioButtonZeSouboru" : "radioButtonZInternetu").Checked = true;
         Field<TextBox>(window, "textBoxUmisteni").Text = source;
         Call(window, "bw_DoWork", Field<BackgroundWorker>(window, "bw"), new DoWorkEventArgs(null));
+    }
+
+    /// <summary>
+    /// Runs a handler that shows a modal dialog, and hands the dialog to use once it is open.
+    /// </summary>
+    public static void InDialog<T>(Action open, Action<T> use) where T : Form
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (sender, e) =>
+        {
+            T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+            if (dialog != null)
+            {
+                timer.Stop();
+                use(dialog);
+            }
+        };
+        timer.Start();
+        open();
+        timer.Dispose();
     }
 
     public static string WritePage(string html)
