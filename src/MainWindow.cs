@@ -308,7 +308,15 @@ namespace Diplomová_práce
             // Otherwise it falls back to Save As.
             if (saved == 1)
             {
-                richTextBoxVystup.SaveFile(filename, RichTextBoxStreamType.PlainText);
+                try
+                {
+                    richTextBoxVystup.SaveFile(filename, RichTextBoxStreamType.PlainText);
+                }
+                catch (Exception ex)
+                {
+                    saved = 0;
+                    showError(ex);
+                }
             }
             else
             {
@@ -931,14 +939,13 @@ namespace Diplomová_práce
                 try
                 {
                     richTextBoxVystup.SaveFile(sfd.FileName, RichTextBoxStreamType.PlainText);
+                    saved = 1;
+                    filename = sfd.FileName;
                 }
                 catch (Exception ex)
                 {
                     showError(ex);
                 }
-
-                saved = 1;
-                filename = sfd.FileName;
             }
         }
         #endregion

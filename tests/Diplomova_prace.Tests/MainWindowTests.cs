@@ -55,4 +55,23 @@ public class MainWindowTests
 
         Assert.Equal("Plain text", File.ReadAllText(path));
     }
+
+    [Fact]
+    public void SaveThatFailsShowsTheErrorAndLeavesTheWorkUnsaved()
+    {
+        var window = new MainWindow();
+        Window.Process(window, true, Window.WritePage("<html><body><p>Plain text</p></body></html>"));
+        Window.Set(window, "saved", 1);
+        Window.Set(window, "filename", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "out.txt"));
+
+        string shown = null;
+        Window.InDialog<Form>(() => Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null), message =>
+        {
+            shown = message.Text;
+            message.Close();
+        });
+
+        Assert.Equal(window.Text, shown);
+        Assert.Equal(0, Window.Field<int>(window, "saved"));
+    }
 }
