@@ -687,6 +687,7 @@ namespace Diplomová_práce
                     // same value.
                     textBoxUmisteni.Text = textBoxUmisteni.Text.Trim();
                     result = 0;
+                    saved = 0;
                     text.Clear();
                     puvodniText.Clear();
                     textBoxTitulek.Clear();
@@ -787,6 +788,7 @@ namespace Diplomová_práce
         {
             // This restores the full extracted text from text, which filtering never changes.
             richTextBoxVystup.Text = text.ToString().Trim();
+            saved = 0;
         }
         #endregion
 
@@ -1320,6 +1322,7 @@ namespace Diplomová_práce
                         MessageBox.Show("Nic nenalezeno. Zkuste upravit zadaný výraz.", msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                         
+                    saved = 0;
                 }
                 else
                     MessageBox.Show("Zvolte alespoň jeden HTML prvek pro získání informací!", msgtitle, MessageBoxButtons.OK, MessageBoxIcon.Information);

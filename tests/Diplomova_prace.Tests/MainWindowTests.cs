@@ -54,6 +54,9 @@ public class MainWindowTests
         Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null);
 
         Assert.Equal("Plain text", File.ReadAllText(path));
+
+        Assert.Equal("Plain text", Filter(window, "plain"));
+        Assert.Equal(0, Window.Field<int>(window, "saved"));
     }
 
     [Fact]
