@@ -1039,14 +1039,16 @@ namespace Diplomová_práce
             {
                 if (m.Value.ToLower().Contains("charset"))
                 {
-                    // The charset is cut from "charset=" up to the next double quote after the
-                    // value's first character, and the prefix and an opening quote are then
-                    // dropped. For content="text/html; charset=windows-1250" the result is
-                    // "windows-1250", and for charset="utf-8" it is "utf-8".
-                    int i1 = m.Value.IndexOf("charset=");
-                    int i2 = m.Value.IndexOf("\"", i1 + 9);
-                    charset = m.Value.Substring(i1, i2 - i1);
-                    charset = charset.Replace("charset=", string.Empty).TrimStart('"');
+                    // The lower-cased tag is cut from "charset=" up to the next quote, space,
+                    // semicolon, slash or closing bracket after the value's first character, and
+                    // the prefix and an opening quote are then dropped. For
+                    // content="text/html; charset=windows-1250" the result is "windows-1250",
+                    // and for charset="utf-8" or CHARSET=UTF-8 it is "utf-8".
+                    string meta = m.Value.ToLower();
+                    int i1 = meta.IndexOf("charset=");
+                    int i2 = meta.IndexOfAny(new char[] { '"', '\'', ' ', ';', '/', '>' }, i1 + 9);
+                    charset = meta.Substring(i1, i2 - i1);
+                    charset = charset.Replace("charset=", string.Empty).TrimStart('"', '\'');
                     break;
                 }
                 else

@@ -26,7 +26,7 @@ public class UrlTests
     }
 
     [Fact]
-    public void CharsetIsReadFromBothFormsOfTheMetaTag()
+    public void CharsetIsReadFromBothFormsOfTheMetaTagInAnyCase()
     {
         var window = new MainWindow();
 
@@ -34,6 +34,8 @@ public class UrlTests
         Assert.Equal("iso-8859-2", Window.Field<string>(window, "charset"));
         Window.Call(window, "getCharset", "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1250\">");
         Assert.Equal("windows-1250", Window.Field<string>(window, "charset"));
+        Window.Call(window, "getCharset", "<META CHARSET=UTF-8>");
+        Assert.Equal("utf-8", Window.Field<string>(window, "charset"));
     }
 
     [Fact]
