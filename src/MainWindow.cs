@@ -1141,7 +1141,7 @@ namespace Diplomová_práce
             // kept.
             textBuffer = Regex.Replace(textBuffer, @"<script[\d\D]*?>[\d\D]*?</script>", string.Empty, RegexOptions.IgnoreCase); // odebrání scriptu
             worker.ReportProgress(percent + 4);
-            textBuffer = Regex.Replace(textBuffer, @"(/\*[\w\W]*\*/)", string.Empty, RegexOptions.IgnoreCase); // odebrání komentářů
+            textBuffer = Regex.Replace(textBuffer, @"(/\*[\w\W]*?\*/)", string.Empty, RegexOptions.IgnoreCase); // odebrání komentářů
             worker.ReportProgress(percent + 1);
 
             /// Uložení nepozměněného obsahu BODY do proměnné pro práci s filtervacemi

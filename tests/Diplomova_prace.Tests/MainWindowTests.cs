@@ -6,8 +6,8 @@ using Xunit;
 public class MainWindowTests
 {
     const string Page = "<html><head><title>Stránka o webu</title><script>var a = 1;</script></head>\n"
-        + "<body><h1>Nadpis</h1>\n<p>Žluťoučký&nbsp;kůň &amp; web</p><script>psat();</script>\n"
-        + "<div>Druhý<br>řádek</div>\n<span>Bez\tslova</span></body></html>";
+        + "<body><style>/* první */</style><h1>Nadpis</h1>\n<p>Žluťoučký&nbsp;kůň &amp; web</p><script>psat();</script>\n"
+        + "<div>Druhý<br>řádek</div>\n<span>Bez\tslova</span><style>/* druhý */</style></body></html>";
 
     [Fact]
     public void FileIsTurnedIntoTitleAndPlainText()
