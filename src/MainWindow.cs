@@ -975,20 +975,24 @@ namespace Diplomová_práce
                         {
                             /// Zjištění znakové sady
                             HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(url);
-                            HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse();
-                            StreamReader sr1 = new StreamReader(response1.GetResponseStream());
-                            getCharset(sr1.ReadToEnd());
-                            sr1.Close();
+                            using (HttpWebResponse response1 = (HttpWebResponse)request1.GetResponse())
+                            {
+                                StreamReader sr1 = new StreamReader(response1.GetResponseStream());
+                                getCharset(sr1.ReadToEnd());
+                                sr1.Close();
+                            }
                         }
                         else
                             charset = cfg_znakovaSada;
 
                         /// Celý text HTML stránky, tak aby se nemusely SCRIPTY asynchronně v pozadí načítat
                         HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(url);
-                        HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse();
-                        StreamReader sr2 = new StreamReader(response2.GetResponseStream(), System.Text.Encoding.GetEncoding(charset));
-                        text.Append(sr2.ReadToEnd());
-                        sr2.Close();
+                        using (HttpWebResponse response2 = (HttpWebResponse)request2.GetResponse())
+                        {
+                            StreamReader sr2 = new StreamReader(response2.GetResponseStream(), System.Text.Encoding.GetEncoding(charset));
+                            text.Append(sr2.ReadToEnd());
+                            sr2.Close();
+                        }
                         // percent is never changed in the shown code, so each ReportProgress
                         // passes an absolute value, not a running total. The bar shows this step's
                         // number, and only showResult reports 100.
