@@ -310,7 +310,7 @@ namespace Diplomová_práce
             {
                 try
                 {
-                    richTextBoxVystup.SaveFile(filename, RichTextBoxStreamType.PlainText);
+                    File.WriteAllText(filename, richTextBoxVystup.Text, Encoding.UTF8);
                 }
                 catch (Exception ex)
                 {
@@ -940,7 +940,7 @@ namespace Diplomová_práce
             {
                 try
                 {
-                    richTextBoxVystup.SaveFile(sfd.FileName, RichTextBoxStreamType.PlainText);
+                    File.WriteAllText(sfd.FileName, richTextBoxVystup.Text, Encoding.UTF8);
                     saved = 1;
                     filename = sfd.FileName;
                 }

@@ -46,16 +46,16 @@ public class MainWindowTests
     public void SaveWritesTheOutputToTheFileChosenBefore()
     {
         var window = new MainWindow();
-        Window.Process(window, true, Window.WritePage("<html><body><p>Plain text</p></body></html>"));
+        Window.Process(window, true, Window.WritePage("<html><body><p>Kůň úpěl</p></body></html>"));
         string path = Path.GetTempFileName();
         Window.Set(window, "saved", 1);
         Window.Set(window, "filename", path);
 
         Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null);
 
-        Assert.Equal("Plain text", File.ReadAllText(path));
+        Assert.Equal("Kůň úpěl", File.ReadAllText(path));
 
-        Assert.Equal("Plain text", Filter(window, "plain"));
+        Assert.Equal("Kůň úpěl", Filter(window, "kůň"));
         Assert.Equal(0, Window.Field<int>(window, "saved"));
     }
 
