@@ -152,7 +152,7 @@ namespace Diplomová_práce
             this.mainMenuSouborUlozit.Name = "mainMenuSouborUlozit";
             this.mainMenuSouborUlozit.Size = new System.Drawing.Size(129, 22);
             this.mainMenuSouborUlozit.Text = "&Uložit";
-            this.mainMenuSouborUlozit.Click += new System.EventHandler(this.mainMenuSouborUlozit_Click_1);
+            this.mainMenuSouborUlozit.Click += new System.EventHandler(this.mainMenuSouborUlozit_Click);
             this.mainMenuSouborUlozit.MouseEnter += new System.EventHandler(this.mainMenuSouborUlozit_MouseEnter);
             this.mainMenuSouborUlozit.MouseLeave += new System.EventHandler(this.mainMenuSouborUlozit_MouseLeave);
             // 
@@ -162,7 +162,7 @@ namespace Diplomová_práce
             this.mainMenuSouborUlozitJako.Name = "mainMenuSouborUlozitJako";
             this.mainMenuSouborUlozitJako.Size = new System.Drawing.Size(129, 22);
             this.mainMenuSouborUlozitJako.Text = "Uložit &jako";
-            this.mainMenuSouborUlozitJako.Click += new System.EventHandler(this.mainMenuSouborUlozit_Click);
+            this.mainMenuSouborUlozitJako.Click += new System.EventHandler(this.mainMenuSouborUlozitJako_Click);
             this.mainMenuSouborUlozitJako.MouseEnter += new System.EventHandler(this.mainMenuSouborUlozitJako_MouseEnter);
             this.mainMenuSouborUlozitJako.MouseLeave += new System.EventHandler(this.mainMenuSouborUlozitJako_MouseLeave);
             // 

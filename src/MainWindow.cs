@@ -302,7 +302,7 @@ namespace Diplomová_práce
         /// <summary>
         /// Metoda pro okamžité uložení souboru na jeho aktuální umístění
         /// </summary>
-        private void mainMenuSouborUlozit_Click_1(object sender, EventArgs e)
+        private void mainMenuSouborUlozit_Click(object sender, EventArgs e)
         {
             // Once saved is 1, Save writes straight to the last chosen file without a dialog.
             // Otherwise it falls back to Save As.
@@ -327,7 +327,7 @@ namespace Diplomová_práce
         /// <summary>
         /// Metoda pro ukládání souboru do vlastního umístění
         /// </summary>
-        private void mainMenuSouborUlozit_Click(object sender, EventArgs e)
+        private void mainMenuSouborUlozitJako_Click(object sender, EventArgs e)
         {
             saveToFile();
         }

@@ -51,7 +51,7 @@ public class MainWindowTests
         Window.Set(window, "saved", 1);
         Window.Set(window, "filename", path);
 
-        Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null);
+        Window.Call(window, "mainMenuSouborUlozit_Click", null, null);
 
         Assert.Equal("Kůň úpěl", File.ReadAllText(path));
 
@@ -68,7 +68,7 @@ public class MainWindowTests
         Window.Set(window, "filename", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "out.txt"));
 
         string shown = null;
-        Window.InDialog<Form>(() => Window.Call(window, "mainMenuSouborUlozit_Click_1", null, null), message =>
+        Window.InDialog<Form>(() => Window.Call(window, "mainMenuSouborUlozit_Click", null, null), message =>
         {
             shown = message.Text;
             message.Close();
