@@ -267,7 +267,7 @@ namespace Diplomová_práce
             };
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainWindow_Load(object sender, EventArgs e)
         {
 
         }
