@@ -993,9 +993,9 @@ namespace Diplomová_práce
                             text.Append(sr2.ReadToEnd());
                             sr2.Close();
                         }
-                        // percent is never changed in the shown code, so each ReportProgress
-                        // passes an absolute value, not a running total. The bar shows this step's
-                        // number, and only showResult reports 100.
+                        // percent is never changed, so each ReportProgress passes an absolute
+                        // value, not a running total. The bar shows this step's number, and only
+                        // showResult reports 100.
                         worker.ReportProgress(percent + 25);
                     }
                     else
