@@ -467,7 +467,7 @@ namespace Diplomová_práce
             {
                 if (propertyInfos[i].PropertyType == typeof(Color))
                 {
-                    comboBoxBarvaGrafu.Items.Add((Color)propertyInfos[i].GetValue(null, null));
+                    comboBoxBarvaGrafu.Items.Add(propertyInfos[i].GetValue(null, null));
                 }
             }
             // The stored colour is selected only if it equals one of the listed named colours.
